@@ -27,10 +27,9 @@ namespace Brimerel.MIP.UI.Reader.Module.Common.Resources
         {
             get
             {
-                if ( ( resourceMan == null ) )
+                if ( resourceMan == null )
                 {
-                    var temp = new global::System.Resources.ResourceManager( "Brimerel.MIP.UI.Reader.Module.Common.Resources.ReaderCommonModule", typeof( ReaderCommonModule ).Assembly );
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager( "Brimerel.MIP.UI.Reader.Module.Common.Resources.ReaderCommonModule", typeof( ReaderCommonModule ).Assembly );
                 }
                 return resourceMan;
             }
